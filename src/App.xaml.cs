@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace player
+{
+    public partial class App : Application
+    {
+    }
+}
